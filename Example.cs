@@ -1,0 +1,5 @@
+// Plays the engine's part.
+new AdsManager();
+AdsManager.Instance.ShowInterstitial();
+GoogleMobileAds.Api.InterstitialAd.OnScreen.Close();
+AdsManager.Instance.ShowInterstitial();
