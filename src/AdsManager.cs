@@ -15,6 +15,7 @@ public class AdsManager : MonoBehaviour
         else
         {
             Destroy(gameObject); 
+            return;
         }
         DontDestroyOnLoad(gameObject);
         interstitialAd = new InterstitialAd(InterstitialAdId);
